@@ -573,6 +573,7 @@ void Awake () {
 
 		if(Car_nomber == 5)   
 		                    {
+							   Car_bas.SetActive(true); 
 							 }
 
 		if(Car_nomber == 6)   
@@ -2952,6 +2953,7 @@ void Awake () {
 	// FUNCTION LEVELS
 	
 	public void Level0(){
+		               Levels_nomber = 0;
 		               level_high_way.SetActive(true);
 		               level_dust.SetActive(false);
 					   level_dust_noBuy.SetActive(false);

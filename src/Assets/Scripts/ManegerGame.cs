@@ -206,10 +206,10 @@ public class ManegerGame : MonoBehaviour {
 	void Start () {
 		cur_pause = 0;
 		if (PlayerPrefs.GetInt ("Sound_mode") == 0) {
-			sound.audio.mute = true;
+			sound.audio.mute = false;
 		}
 		if (PlayerPrefs.GetInt ("Sound_mode") == 1) {
-			sound.audio.mute = false;
+			sound.audio.mute = true;
 		}
 		car = GameObject.FindGameObjectWithTag ("Player");
 		empty_sound_on.SetActive (false);
@@ -261,7 +261,7 @@ public class ManegerGame : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if ((Time.frameCount % 20) == 0 && sound_mode == 0) {
+		if ((Time.frameCount % 20) == 0 && sound_mode == 1) {
 			car.GetComponent<CarControllerV2> ().off_sound ();
 		}
 		if (Color_mode ==1) {
