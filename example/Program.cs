@@ -14,7 +14,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public static class Example {
-	public static readonly string[] scenes = { "Menu", "Race_1", "Race_2" };
+	static readonly string[] scenes = { "Menu", "Race_1", "Race_2" };
 	static readonly Type[] scene_scripts = { typeof (Menu), typeof (ManegerGame), typeof (ManegerGame) };
 	public static readonly Dictionary<string, string> inspector = new Dictionary<string, string> ();
 	public static MonoBehaviour script;
