@@ -148,14 +148,16 @@ public class RaceTests : Game {
 
 	// Job 18
 	[Fact]
-	public void Finishing_banks_the_coins_times_Score_X_plus_the_level_bonus (){
+	public void Finishing_shows_the_coins_times_Score_X_plus_the_level_bonus_and_exit_yes_banks_them_once (){
 		open_race ();
 		run ("nomenal_coins=10", "HighWay_bonus=100", "Add_coins", "Finish");
 		Assert.Equal ("120", race.calc_text.text);
-		Assert.Equal (1120, PlayerPrefs.GetInt ("Coins_vsego"));
+		Assert.Equal (1000, PlayerPrefs.GetInt ("Coins_vsego"));
 		Assert.Equal (0f, Time.timeScale);
 		Assert.True (race.image_finish.activeSelf && race.bottom_exit_yes.activeSelf);
 		Assert.True (engine.mute);
+		run ("Exit_yes");
+		Assert.Equal (1120, PlayerPrefs.GetInt ("Coins_vsego"));
 	}
 
 	[Fact]

@@ -561,9 +561,7 @@ public class ManegerGame : MonoBehaviour {
 		all_cash_icons.SetActive (true);
 		all_cash_text_.enabled = true;
 		all_win_coins = current_coins * Score_X + Cur_bonus;
-		all_coins = all_coins + all_win_coins;
 		calc_text.text = "" + all_win_coins;
-		PlayerPrefs.SetInt ("Coins_vsego", all_coins);
 	}
 	public void Ad(){
 		ads_current = ads_current + 1;
