@@ -32,7 +32,8 @@ public static class Example {
 	}
 
 	// What the scene file gives: one object with an AudioSource and the script, and an object for each of its fields.
-	// The cars start hidden in every scene, as the scripts show only the one chosen.
+	// The cars start hidden in every scene, as the scripts show only the one chosen, and so does the level-buy
+	// confirmation, as Welcom_screen does not hide it.
 	public static void load_level (int index){
 		GameObject.loaded_scene.Clear ();
 		Application.loadedLevelName = scenes [index];
@@ -52,7 +53,7 @@ public static class Example {
 			}
 		}
 		foreach (GameObject o in GameObject.loaded_scene) {
-			if (o.name.StartsWith ("Car_") || o.name == "HighWay" || o.name == "Turbine" || o.name == "Roof" || o.name == "load_text") {
+			if (o.name.StartsWith ("Car_") || o.name == "HighWay" || o.name == "Turbine" || o.name == "Roof" || o.name == "load_text" || o.name == "bottom_bay_levels_ok" || o.name == "bottom_bay_levels_no") {
 				o.SetActive (false);
 			}
 			if (script is ManegerGame && o.name.StartsWith ("Car_")) {
