@@ -685,7 +685,7 @@ void Awake () {
 		if(Car_nomber == 1)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
 						      Car_truck.SetActive(false); 
@@ -731,7 +731,7 @@ void Awake () {
 		if(Car_nomber == 2)   
 		               {
 		               
-						   Car_van.SetActive(true); 
+						   Car_van.SetActive(false); 
 						   Car_hot.SetActive(false); 
 						   Car_army_man.SetActive(false); 
 						   Car_truck.SetActive(false); 
@@ -777,7 +777,7 @@ void Awake () {
 		if(Car_nomber == 3)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -823,7 +823,7 @@ void Awake () {
 		if(Car_nomber == 4)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_truck.SetActive(false); 
@@ -869,7 +869,7 @@ void Awake () {
 		if(Car_nomber == 5)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -914,7 +914,7 @@ void Awake () {
 		if(Car_nomber == 6)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -960,7 +960,7 @@ void Awake () {
 		if(Car_nomber == 7)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1005,7 +1005,7 @@ void Awake () {
 		if(Car_nomber == 8)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1051,7 +1051,7 @@ void Awake () {
 		if(Car_nomber == 9)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1097,7 +1097,7 @@ void Awake () {
 		if(Car_nomber == 10)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1141,7 +1141,7 @@ void Awake () {
 		if(Car_nomber == 11)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1151,6 +1151,7 @@ void Awake () {
 						      Car_extra_man.SetActive(false);
 						      Car_R_SUV.SetActive(false);
 						      Car_ASV.SetActive(false);
+						      Car_X.SetActive(false);
 							  
 							  Car_hot_noBuy.SetActive(false);
 							  Car_sedan_noBuy.SetActive(false);
@@ -1161,6 +1162,7 @@ void Awake () {
 						      Car_extra_man_noBuy.SetActive(false);
 						      Car_R_SUV_noBuy.SetActive(false);
 						      Car_ASV_noBuy.SetActive(false);
+						      Car_X_noBuy.SetActive(false);
 						   
 						      if(Car_Type92_ok == 1)
 		                                         {
@@ -1243,7 +1245,7 @@ void Awake () {
 		if(Car_nomber == 1)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
 						      Car_truck.SetActive(false); 
@@ -1289,7 +1291,7 @@ void Awake () {
 		if(Car_nomber == 2)   
 		               {
 		               
-						   Car_van.SetActive(true); 
+						   Car_van.SetActive(false); 
 						   Car_hot.SetActive(false); 
 						   Car_army_man.SetActive(false); 
 						   Car_truck.SetActive(false); 
@@ -1335,7 +1337,7 @@ void Awake () {
 		if(Car_nomber == 3)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1381,7 +1383,7 @@ void Awake () {
 		if(Car_nomber == 4)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_truck.SetActive(false); 
@@ -1427,7 +1429,7 @@ void Awake () {
 		if(Car_nomber == 5)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1472,7 +1474,7 @@ void Awake () {
 		if(Car_nomber == 6)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1518,7 +1520,7 @@ void Awake () {
 		if(Car_nomber == 7)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1563,7 +1565,7 @@ void Awake () {
 		if(Car_nomber == 8)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1610,7 +1612,7 @@ void Awake () {
 		if(Car_nomber == 9)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1656,7 +1658,7 @@ void Awake () {
 		if(Car_nomber == 10)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 
@@ -1702,7 +1704,7 @@ void Awake () {
 		if(Car_nomber == 11)   
 		               {
 		               
-						   	  Car_van.SetActive(true); 
+						   	  Car_van.SetActive(false); 
 							  Car_hot.SetActive(false); 
 						      Car_sedan.SetActive(false); 
 						      Car_army_man.SetActive(false); 

@@ -84,14 +84,19 @@ public class MenuTests : Game {
 		Assert.Equal (bought == 1, menu.bottom_chenge_car.activeSelf);
 		Assert.Equal (bought == 0, menu.Car_hot_noBuy.activeSelf);
 		Assert.Equal (bought == 0, menu.bottom_bay_car.activeSelf);
+		Assert.False (menu.Car_van.activeSelf);
 	}
 
 	[Fact]
-	public void Browsing_cars_wraps_at_both_ends (){
+	public void Browsing_cars_wraps_at_both_ends_showing_one_car_at_a_time (){
 		Example.load_level (0);
 		run ("Garazh", "Prev_car");
 		Assert.Equal (11, menu.Car_nomber);
 		Assert.True (menu.Car_Type92_noBuy.activeSelf);
+		Assert.False (menu.Car_van.activeSelf);
+		run ("Prev_car", "Next_car");
+		Assert.True (menu.Car_Type92_noBuy.activeSelf);
+		Assert.False (menu.Car_X_noBuy.activeSelf);
 		run ("Next_car");
 		Assert.Equal (0, menu.Car_nomber);
 		Assert.True (menu.Car_van.activeSelf);
