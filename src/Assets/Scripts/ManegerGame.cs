@@ -457,7 +457,7 @@ public class ManegerGame : MonoBehaviour {
 			PlayerPrefs.SetInt("Sound_mode",0);
 			car.GetComponent<CarControllerV2>().on_sound();
 		}
-		if (sound_mode == 1 && cur_pause == 1) {
+		if (sound_mode == 1) {
 			PlayerPrefs.SetInt("Sound_mode",1);
 			car.GetComponent<CarControllerV2>().off_sound();
 		}
@@ -469,7 +469,9 @@ public class ManegerGame : MonoBehaviour {
 		empty_sound_off.SetActive (false);
 		GetComponent<AudioSource> ().clip = bottom_clik;
 		GetComponent<AudioSource> ().Play ();
-		car.GetComponent<CarControllerV2>().on_sound();
+		if (sound_mode == 0) {
+			car.GetComponent<CarControllerV2>().on_sound();
+		}
 		Global_sound.enabled = true;
 		Time.timeScale = 1;
 		bottom_pause.SetActive(true);
