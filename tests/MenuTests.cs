@@ -2,7 +2,6 @@ using UnityEngine;
 using Xunit;
 
 public class MenuTests : Game {
-	// Job 1
 	[Fact]
 	public void First_opening_shows_the_welcome_screen (){
 		Example.load_level (0);
@@ -36,7 +35,6 @@ public class MenuTests : Game {
 		Assert.Equal (shown, menu.text_money.text);
 	}
 
-	// Job 2
 	[Fact]
 	public void Keys_E_T_and_Q_set_the_cash_and_delete_the_saved_values (){
 		Example.load_level (0);
@@ -60,7 +58,6 @@ public class MenuTests : Game {
 		Assert.Equal (1, PlayerPrefs.GetInt ("Car_hot_buy"));
 	}
 
-	// Job 3
 	[Fact]
 	public void Garage_shows_the_chosen_car_with_its_buttons (){
 		PlayerPrefs.SetInt ("Car", 2);
@@ -72,7 +69,6 @@ public class MenuTests : Game {
 		Assert.True (menu.bottom_next_car.activeSelf && menu.bottom_prev_car.activeSelf && menu.bottom_chenge_car.activeSelf);
 	}
 
-	// Job 4
 	[Theory]
 	[InlineData (0)]
 	[InlineData (1)]
@@ -103,7 +99,6 @@ public class MenuTests : Game {
 		Assert.False (menu.Car_Type92_noBuy.activeSelf);
 	}
 
-	// Job 5
 	[Fact]
 	public void Buying_a_car_takes_its_price_and_saves_the_purchase (){
 		PlayerPrefs.SetInt ("Coins_vsego", 1500);
@@ -144,7 +139,6 @@ public class MenuTests : Game {
 		Assert.Equal (0, PlayerPrefs.GetInt ("Car_hot_buy"));
 	}
 
-	// Job 6
 	[Fact]
 	public void Choosing_a_car_saves_it_and_opens_the_saved_level_with_its_best (){
 		PlayerPrefs.SetInt ("Car_hot_buy", 1);
@@ -171,7 +165,6 @@ public class MenuTests : Game {
 		Assert.Equal (0, PlayerPrefs.GetInt ("Level"));
 	}
 
-	// Job 7
 	[Fact]
 	public void Next_level_shows_its_best_and_buy_when_not_bought (){
 		PlayerPrefs.SetFloat ("Best_dust", 70);
@@ -196,7 +189,6 @@ public class MenuTests : Game {
 		Assert.True (menu.bottom_cheng_levels.activeSelf);
 	}
 
-	// Job 8
 	[Fact]
 	public void Buying_a_level_takes_its_price_and_saves_the_purchase (){
 		PlayerPrefs.SetInt ("Coins_vsego", 1000);
@@ -226,7 +218,6 @@ public class MenuTests : Game {
 		Assert.Equal (0, PlayerPrefs.GetInt ("Level_dust_buy") + PlayerPrefs.GetInt ("Level_snow_show_buy"));
 	}
 
-	// Job 9
 	[Fact]
 	public void Back_to_the_garage_shows_the_saved_car (){
 		PlayerPrefs.SetInt ("Car", 5);
@@ -238,7 +229,6 @@ public class MenuTests : Game {
 		Assert.False (menu.level_high_way.activeSelf);
 	}
 
-	// Job 10
 	[Theory]
 	[InlineData (0, "Race_1")]
 	[InlineData (3, "Race_2")]
@@ -252,7 +242,6 @@ public class MenuTests : Game {
 		Assert.Equal (1, PlayerPrefs.GetInt ("Car"));
 	}
 
-	// Job 11
 	[Fact]
 	public void Sound_switch_toggles_and_saves_the_sound_mode (){
 		Example.load_level (0);
@@ -266,7 +255,6 @@ public class MenuTests : Game {
 		Assert.True (menu.bottom_sound_on.activeSelf);
 	}
 
-	// Job 12
 	[Fact]
 	public void Quit_asks_the_game_to_end (){
 		Example.load_level (0);

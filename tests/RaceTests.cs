@@ -12,7 +12,6 @@ public class RaceTests : Game {
 		Example.load_level (1);
 	}
 
-	// Job 13
 	[Fact]
 	public void Starting_a_race_shows_the_saved_car_and_level_with_its_best_and_the_cash (){
 		PlayerPrefs.SetInt ("Car", 11);
@@ -49,7 +48,7 @@ public class RaceTests : Game {
 		Assert.Equal (score_x, race.Score_X);
 	}
 
-	// Job 14, and the best distance of each level under its own key
+	// Each level keeps its best distance under its own key
 	[Theory]
 	[InlineData (0, "Best_highWay")]
 	[InlineData (1, "Best_dust")]
@@ -91,7 +90,6 @@ public class RaceTests : Game {
 		Assert.Equal (50, race.Coins_text.fontSize);
 	}
 
-	// Job 15
 	[Fact]
 	public void Collecting_coins_adds_their_value (){
 		open_race ();
@@ -100,7 +98,6 @@ public class RaceTests : Game {
 		Assert.Same (race.Coins_sfx, race.GetComponent<AudioSource> ().clip);
 	}
 
-	// Job 16
 	[Fact]
 	public void Pause_stops_time_and_shows_the_switches_and_resume_restarts_it (){
 		open_race ();
@@ -117,7 +114,6 @@ public class RaceTests : Game {
 		Assert.False (engine.mute);
 	}
 
-	// Job 17
 	[Fact]
 	public void Sound_and_music_switches_toggle_save_and_mute (){
 		open_race ();
@@ -146,7 +142,6 @@ public class RaceTests : Game {
 		Assert.Equal (muted, engine.mute);
 	}
 
-	// Job 18
 	[Fact]
 	public void Finishing_shows_the_coins_times_Score_X_plus_the_level_bonus_and_exit_yes_banks_them_once (){
 		open_race ();
@@ -169,7 +164,6 @@ public class RaceTests : Game {
 		Assert.True (engine.mute);
 	}
 
-	// Job 19
 	[Fact]
 	public void Restart_asks_and_yes_banks_the_winnings_and_reloads_the_race (){
 		open_race ();
@@ -206,7 +200,6 @@ public class RaceTests : Game {
 		Assert.True (menu.Car_hot.activeSelf);
 	}
 
-	// Job 20
 	[Fact]
 	public void Exit_asks_and_yes_banks_the_winnings_and_loads_the_menu (){
 		open_race ();
@@ -228,7 +221,6 @@ public class RaceTests : Game {
 		Assert.Equal ("Race_1", Application.loadedLevelName);
 	}
 
-	// Job 21
 	[Fact]
 	public void An_ad_shows_every_second_count (){
 		open_race ();
@@ -243,7 +235,6 @@ public class RaceTests : Game {
 		Assert.Equal (0, race.reklama.shown);
 	}
 
-	// Job 22
 	[Fact]
 	public void Jackpot_banks_the_coins_times_Score_X_at_once (){
 		open_race ();
@@ -252,7 +243,6 @@ public class RaceTests : Game {
 		Assert.Equal (1020, PlayerPrefs.GetInt ("Coins_vsego"));
 	}
 
-	// Job 23
 	[Fact]
 	public void Game_over_sound_plays_and_stops_the_engine (){
 		open_race ();
