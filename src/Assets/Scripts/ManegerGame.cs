@@ -469,9 +469,6 @@ public class ManegerGame : MonoBehaviour {
 		empty_sound_off.SetActive (false);
 		GetComponent<AudioSource> ().clip = bottom_clik;
 		GetComponent<AudioSource> ().Play ();
-		if (sound_mode == 0) {
-			car.GetComponent<CarControllerV2>().on_sound();
-		}
 		Global_sound.enabled = true;
 		Time.timeScale = 1;
 		bottom_pause.SetActive(true);
